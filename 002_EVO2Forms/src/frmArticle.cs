@@ -134,6 +134,8 @@ namespace EVO2.Forms
                 lbl2.Text = "( Words Count " + list.Count + " - Max " + mx.ToString() + " )";
             if (nam == "memRes3")
                 lbl3.Text = "( Words Count " + list.Count + " - Max " + mx.ToString() + " )";
+            if (nam == "memIntro")
+                lblInfo.Text = "( Words Count " + list.Count + " - Max " + mx.ToString() + " )";
             if (nam == "memArticle")
                 lblArticle.Text = "( Words Count " + list.Count + " - Min 300, Max 5000 )";
         }
