@@ -1,0 +1,31 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace EVO2.Tests
+{
+    public class UninstallTests
+    {
+        // Needs the Windows Installer stand-in at /msiexec.exe, as the README's commands put it.
+        [Fact]
+        public void U_StartsInstallerOnceWithProductCodeUnquoted()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "uninstall.exe");
+            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" /quiet /U=\\\"{AB12-CD34}\\\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            using (var p = Process.Start(psi))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                string errors = p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                Assert.True(p.ExitCode == 0, errors);
+                Assert.Equal(new[] { "/i", "{AB12-CD34}" }, output.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            }
+        }
+    }
+}
