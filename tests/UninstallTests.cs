@@ -8,11 +8,14 @@ namespace EVO2.Tests
     public class UninstallTests
     {
         // Needs the Windows Installer stand-in at /msiexec.exe, as the README's commands put it.
-        [Fact]
-        public void U_StartsInstallerOnceWithProductCodeUnquoted()
+        // A /u with no value starts nothing and does not crash.
+        [Theory]
+        [InlineData("/quiet /U=\\\"{AB12-CD34}\\\"", "/i|{AB12-CD34}")]
+        [InlineData("/u", "")]
+        public void U_StartsInstallerOnceWithProductCodeUnquoted(string args, string expected)
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "uninstall.exe");
-            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" /quiet /U=\\\"{AB12-CD34}\\\"")
+            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + args)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -24,7 +27,7 @@ namespace EVO2.Tests
                 string errors = p.StandardError.ReadToEnd();
                 p.WaitForExit();
                 Assert.True(p.ExitCode == 0, errors);
-                Assert.Equal(new[] { "/i", "{AB12-CD34}" }, output.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
+                Assert.Equal(expected.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), output.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
             }
         }
     }

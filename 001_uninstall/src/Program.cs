@@ -12,7 +12,7 @@ namespace uninstall {
                 string[] t = var.Split('=');
                 // Only the text before the first '=' is compared, case-insensitively; any text
                 // after a second '=' is dropped.
-                if (t[0].ToLower() == "/u")
+                if (t[0].ToLower() == "/u" && t.Length > 1)
                 {
                     string returnText = t[1];
                     string location = Environment.GetFolderPath(Environment.SpecialFolder.System);
