@@ -313,7 +313,7 @@ namespace EVO2.Forms
             // 
             this.mnuAuthor3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem2});
-            this.mnuAuthor3.Name = "mnuAutor1";
+            this.mnuAuthor3.Name = "mnuAuthor3";
             this.mnuAuthor3.Size = new System.Drawing.Size(103, 26);
             // 
             // toolStripMenuItem2
@@ -357,7 +357,7 @@ namespace EVO2.Forms
             // 
             this.mnuAuthor2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem1});
-            this.mnuAuthor2.Name = "mnuAutor1";
+            this.mnuAuthor2.Name = "mnuAuthor2";
             this.mnuAuthor2.Size = new System.Drawing.Size(103, 26);
             // 
             // toolStripMenuItem1
