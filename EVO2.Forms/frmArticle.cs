@@ -39,10 +39,10 @@ namespace EVO2.Forms
                 return;
             }
             edtTitle.Text = make_ascii(edtTitle.Text);
-            utilsLIB.TStringList list2 = new utilsLIB.TStringList();
-            list2.Clear();
-            Explode(" ", memArticle.Text, list2);
-            if (list2.Count <300) {
+            utilsLIB.TStringList list = new utilsLIB.TStringList();
+            list.Clear();
+            Explode(" ", memArticle.Text, list);
+            if (list.Count <300) {
                 MessageBox.Show("Article have contain at least 300 words");
                 tbMain.SelectedIndex = 1;
                 memArticle.Focus();
@@ -62,10 +62,9 @@ namespace EVO2.Forms
         // Filters text to make sure it only contains valid characters (a-Z, 0-9 and spaces).
         private string make_ascii(string txt)
         {
-            string newtxt = txt;
             string result = "";
-            for (int i = 0; i < newtxt.Length; i++) {
-                Char c = newtxt[i];
+            for (int i = 0; i < txt.Length; i++) {
+                Char c = txt[i];
                 if (c == ' ')
                 {
                     result = result + Convert.ToString(c);
@@ -106,10 +105,8 @@ namespace EVO2.Forms
                   return;
               }
               while (text.IndexOf(delim) != -1) {
-                  string tmp = text.Substring(0, text.IndexOf(delim));
-                  string tmp2 = text.Substring(text.IndexOf(delim) + delim.Length);
-                  p_list.Add(tmp);
-                  text = tmp2;           
+                  p_list.Add(text.Substring(0, text.IndexOf(delim)));
+                  text = text.Substring(text.IndexOf(delim) + delim.Length);
               }
               p_list.Add(text);              
         }
